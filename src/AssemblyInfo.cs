@@ -1,0 +1,6 @@
+using System.Reflection;
+
+[assembly: AssemblyTitle ("OLM Extraction")]
+[assembly: AssemblyDescription ("OLM Extraction")]
+[assembly: AssemblyProduct ("OLM_Extractor")]
+[assembly: AssemblyVersion ("1.0.*")]
