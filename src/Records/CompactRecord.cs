@@ -4,7 +4,7 @@ namespace Records
 	/// Holds four independent string settings with the same method-pair pattern; no value is
 	/// checked, and an unset value reads back as null.
 	/// </summary>
-	public class CompactRecord
+	public class CompactRecord : Record
 	{
 		private string firstValue;
 

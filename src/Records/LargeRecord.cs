@@ -5,7 +5,7 @@ namespace Records
 	/// than a property. Setters store the value as given, so null or empty passes through
 	/// unchanged, and any value never set reads back as null.
 	/// </summary>
-	public class LargeRecord
+	public class LargeRecord : Record
 	{
 		private string firstValue;
 
