@@ -4746,4 +4746,36 @@ internal partial class StringTable
 		}
 		return (string)obj;
 	}
+
+	/// <summary>
+	/// Appended after CachedString703, so it starts at 14339. Its text is absent, so its length is 0.
+	/// </summary>
+	public static string ard()
+	{
+		object obj = StringCache[704];
+		if (obj == null)
+		{
+			int seed = 704;
+			int num = 14339;
+			int length = 0;
+			obj = DecodeString(seed, num, length);
+		}
+		return (string)obj;
+	}
+
+	/// <summary>
+	/// Follows ard, which covers no bytes, so it starts at 14339 too, with length 0.
+	/// </summary>
+	public static string aka()
+	{
+		object obj = StringCache[705];
+		if (obj == null)
+		{
+			int seed = 705;
+			int num = 14339;
+			int length = 0;
+			obj = DecodeString(seed, num, length);
+		}
+		return (string)obj;
+	}
 }

@@ -23,6 +23,16 @@ internal partial class StringTable
 	/// </summary>
 	internal static string[] StringCache;
 	/// <summary>
+	/// Assigns both arrays before any getter runs. The cache has one slot per getter, 0 to 705 with
+	/// ard and aka. The text's bytes are absent, so the data stays zero-filled up to 14339, where the
+	/// last range ends.
+	/// </summary>
+	static StringTable()
+	{
+		StringTable.StringCache = new string[706];
+		StringTable.Utf8Data = new byte[14339];
+	}
+	/// <summary>
 	/// DecodeString decodes one entry and stores it. Offset and length count bytes, not characters,
 	/// so an entry holding multibyte sequences decodes to fewer chars than its length. This method
 	/// does not look at the slot first, so a direct call always decodes again and overwrites
