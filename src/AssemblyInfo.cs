@@ -4,3 +4,4 @@ using System.Reflection;
 [assembly: AssemblyDescription ("OLM Extraction")]
 [assembly: AssemblyProduct ("OLM_Extractor")]
 [assembly: AssemblyVersion ("1.0.*")]
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo ("Records.Tests")]
