@@ -12,7 +12,7 @@ internal partial class StringTable
 	/// </summary>
 	public static string CachedString353()
 	{
-		// StringCache must have a slot for every index used in this part, 353 through 703. A
+		// StringCache must have a slot for every index used in this part, 353 through 705. A
 		// non-null object found here is returned as it is, and DecodeString is not called.
 		object obj = StringCache[353];
 		if (obj == null)
@@ -4731,7 +4731,7 @@ internal partial class StringTable
 	}
 
 	/// <summary>
-	/// This is the last accessor in this part. Its range covers 14325 through 14338.
+	/// This is the last numbered accessor in this part. Its range covers 14325 through 14338.
 	/// </summary>
 	public static string CachedString703()
 	{
@@ -4740,7 +4740,7 @@ internal partial class StringTable
 		{
 			int seed = 703;
 			int num = 14325;
-			// 14325 + 14 = 14339, the first start not used by any accessor here.
+			// 14325 + 14 = 14339, the first start not covered by any accessor here.
 			int length = 14;
 			obj = DecodeString(seed, num, length);
 		}

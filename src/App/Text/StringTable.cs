@@ -15,8 +15,8 @@ internal partial class StringTable
 	/// </summary>
 	internal static byte[] Utf8Data;
 	/// <summary>
-	/// There is one slot per getter, indexed by entry number, so this array needs at least 353
-	/// slots (0 to 352). A null slot means the entry has not been decoded yet. Any non-null value
+	/// There is one slot per getter, indexed by entry number, so this array needs at least 706
+	/// slots (0 to 705). A null slot means the entry has not been decoded yet. Any non-null value
 	/// is returned as it is, without being checked against the bytes. Writing a slot from elsewhere
 	/// in the assembly therefore replaces that entry for every later caller. If the array itself is
 	/// null when a getter runs, the indexing throws NullReferenceException.
@@ -1823,9 +1823,6 @@ internal partial class StringTable
 	
 	public static string GetString348()
 	{
-		// This is the last entry. 9851 + 18 = 9869, so the byte array must hold at least 9869
-		// bytes and the cache needs index 352. A new entry appended after this one would take
-		// index 353 and offset 9869, and both arrays would need to grow to cover it.
 		return StringTable.StringCache[348] ?? StringTable.DecodeString(348, 9730, 40);
 	}
 	
@@ -1846,6 +1843,9 @@ internal partial class StringTable
 	
 	public static string GetString352()
 	{
+		// This is the last entry of this part. 9851 + 18 = 9869, so the byte array must hold at
+		// least 9869 bytes and the cache needs index 352. The next entry, CachedString353, takes
+		// index 353 and offset 9869, and both arrays grow to cover it.
 		return StringTable.StringCache[352] ?? StringTable.DecodeString(352, 9851, 18);
 	}
 }
