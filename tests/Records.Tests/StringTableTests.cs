@@ -17,9 +17,9 @@ namespace Records.Tests
 			Assert.Equal(14, last.Length);
 			Assert.Same(last, StringTable.CachedString703());
 
-			string key = StringTable.ard();
+			string key = StringTable.SettingName();
 			Assert.Equal(0, key.Length);
-			Assert.Same(key, StringTable.ard());
+			Assert.Same(key, StringTable.SettingName());
 		}
 
 		[Fact]

@@ -4750,7 +4750,7 @@ internal partial class StringTable
 	/// <summary>
 	/// Appended after CachedString703, so it starts at 14339. Its text is absent, so its length is 0.
 	/// </summary>
-	public static string ard()
+	public static string SettingName()
 	{
 		object obj = StringCache[704];
 		if (obj == null)
@@ -4764,9 +4764,9 @@ internal partial class StringTable
 	}
 
 	/// <summary>
-	/// Follows ard, which covers no bytes, so it starts at 14339 too, with length 0.
+	/// Follows SettingName, which covers no bytes, so it starts at 14339 too, with length 0.
 	/// </summary>
-	public static string aka()
+	public static string SettingOrigin()
 	{
 		object obj = StringCache[705];
 		if (obj == null)

@@ -24,8 +24,8 @@ internal partial class StringTable
 	internal static string[] StringCache;
 	/// <summary>
 	/// Assigns both arrays before any getter runs. The cache has one slot per getter, 0 to 705 with
-	/// ard and aka. The text's bytes are absent, so the data stays zero-filled up to 14339, where the
-	/// last range ends.
+	/// SettingName and SettingOrigin. The text's bytes are absent, so the data stays zero-filled up
+	/// to 14339, where the last range ends.
 	/// </summary>
 	static StringTable()
 	{
