@@ -3,7 +3,7 @@ using System;
 namespace Records {
     internal class ActionGroupFactory {
         public static Gtk.ActionGroup GetActionGroup(Type type) {
-            return (GetActionGroup(type.FullName));
+            return GetActionGroup(type.FullName);
         }
 
         /// <summary>

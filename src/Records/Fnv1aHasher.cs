@@ -20,13 +20,13 @@ namespace Records {
 			{
 				#region FNV-1a hashing
 
-				hc = (uint)2166136261; 
+				hc = 2166136261;
 
 				for (int i = 0; i < val.Length; i++)
 				{ 
 					// Each UTF-16 char is mixed in whole, not byte by byte; the multiply wraps
 					// modulo 2^32.
-					hc = ((uint)(val[i]) ^ hc) * (uint)16777619;
+					hc = (val[i] ^ hc) * (uint)16777619;
 				}
 
 				#endregion
