@@ -15,17 +15,17 @@ namespace Records {
         /// The six list fields are independent of each other. Nothing here keeps their lengths
         /// equal or relates an entry in one list to an entry in another.
         /// </summary>
-        private System.Collections.Generic.List<Record> rows;
+        private List<Record> rows;
         
-        private System.Collections.Generic.List<Record> columns;
+        private List<Record> columns;
         
-        private System.Collections.Generic.List<Record> sections;
+        private List<Record> sections;
         
-        private System.Collections.Generic.List<Record> groups;
+        private List<Record> groups;
         
-        private System.Collections.Generic.List<Record> batches;
+        private List<Record> batches;
         
-        private System.Collections.Generic.List<Record> buckets;
+        private List<Record> buckets;
         
         /// <summary>
         /// The seventy-seven text fields are kept separately and none is derived from another. An
@@ -191,7 +191,7 @@ namespace Records {
         /// calls by the caller on that list show up here too, and the reverse. Passing null is
         /// accepted and sets the field back to null.
         /// </summary>
-        public void Rows(System.Collections.Generic.List<Record> value) {
+        public void Rows(List<Record> value) {
             this.rows = value;
         }
         
@@ -200,7 +200,7 @@ namespace Records {
         /// It is null until the matching setter has been called with a list, so callers must check
         /// for null before iterating.
         /// </summary>
-        public System.Collections.Generic.List<Record> Rows() {
+        public List<Record> Rows() {
             return this.rows;
         }
 
@@ -208,70 +208,70 @@ namespace Records {
         /// Same rules as Rows: the list reference is stored as given, null included, and no copy is
         /// taken.
         /// </summary>
-        public void Columns(System.Collections.Generic.List<Record> value) {
+        public void Columns(List<Record> value) {
             this.columns = value;
         }
         
         /// <summary>
         /// Returns the shared list or null, as Rows does.
         /// </summary>
-        public System.Collections.Generic.List<Record> Columns() {
+        public List<Record> Columns() {
             return this.columns;
         }
 
         /// <summary>
         /// Stores the caller's list reference unchanged, null included.
         /// </summary>
-        public void Sections(System.Collections.Generic.List<Record> value) {
+        public void Sections(List<Record> value) {
             this.sections = value;
         }
         
         /// <summary>
         /// Gives back the same list instance that was stored, or null if none was set.
         /// </summary>
-        public System.Collections.Generic.List<Record> Sections() {
+        public List<Record> Sections() {
             return this.sections;
         }
 
         /// <summary>
         /// Stores the caller's list reference unchanged, null included.
         /// </summary>
-        public void Groups(System.Collections.Generic.List<Record> value) {
+        public void Groups(List<Record> value) {
             this.groups = value;
         }
         
         /// <summary>
         /// Gives back the same list instance that was stored, or null if none was set.
         /// </summary>
-        public System.Collections.Generic.List<Record> Groups() {
+        public List<Record> Groups() {
             return this.groups;
         }
 
         /// <summary>
         /// Stores the caller's list reference unchanged, null included.
         /// </summary>
-        public void Batches(System.Collections.Generic.List<Record> value) {
+        public void Batches(List<Record> value) {
             this.batches = value;
         }
         
         /// <summary>
         /// Gives back the same list instance that was stored, or null if none was set.
         /// </summary>
-        public System.Collections.Generic.List<Record> Batches() {
+        public List<Record> Batches() {
             return this.batches;
         }
 
         /// <summary>
         /// Stores the caller's list reference unchanged, null included.
         /// </summary>
-        public void Buckets(System.Collections.Generic.List<Record> value) {
+        public void Buckets(List<Record> value) {
             this.buckets = value;
         }
         
         /// <summary>
         /// Gives back the same list instance that was stored, or null if none was set.
         /// </summary>
-        public System.Collections.Generic.List<Record> Buckets() {
+        public List<Record> Buckets() {
             return this.buckets;
         }
 
