@@ -1,7 +1,5 @@
 namespace App.Text
 {
-using System.Runtime.InteropServices;
-[StructLayout(LayoutKind.Auto, CharSet = CharSet.Auto)]
 internal partial class StringTable
 {
 	/// <summary>
