@@ -30,8 +30,7 @@ internal partial class StringTable
 			// gets on this call.
 			obj = DecodeString(seed, num, length);
 		}
-		// The cast throws InvalidCastException if the slot holds an object that is not a string. A
-		// null from DecodeString comes back to the caller as null.
+		// StringCache holds only strings, so this cast back from object cannot fail.
 		return (string)obj;
 	}
 
